@@ -80,7 +80,7 @@ namespace 测试抑郁
             // The index is the raw total over the maximum of 80, so a finished test gives a value
             // from 0.25 to 1.0. For example, 44 points give 44 / 80 = 0.55. Because the division
             // is done in float, the displayed value can carry float rounding digits.
-            Mark = he / (80);
+            Mark = he / 80;
             label5.Text = Mark.ToString();
             // label1 to label5 are hidden in the designer, so these running totals are kept on the
             // form without being shown.
@@ -160,7 +160,7 @@ namespace 测试抑郁
             { B = B + 3; labelWT20.Visible = false; }
             
             he = A + B + C + D;
-            Mark = he / (80);
+            Mark = he / 80;
             label5.Text = Mark.ToString();
             label2.Text = B.ToString();
             if (cishuA == 20)
@@ -228,7 +228,7 @@ namespace 测试抑郁
             { C = C + 2; labelWT20.Visible = false; }
             
             he = A + B + C + D;
-            Mark = he / (80);
+            Mark = he / 80;
             label5.Text = Mark.ToString();
             label3.Text = C.ToString();
 
@@ -298,7 +298,7 @@ namespace 测试抑郁
             { D = D + 1; labelWT20.Visible = false; }
             
             he = A + B + C + D;
-            Mark = he / (80);
+            Mark = he / 80;
             label5.Text = Mark.ToString();
             label4.Text = D.ToString();
 
